@@ -1,0 +1,11 @@
+using CommandNames = LANNOLOR.Amelia.Infrastructure.Interface.Constants.CommandNames;
+
+namespace LANNOLOR.Amelia.CSEditors.Interface.Constants
+{
+    public class CommandNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.CommandNames
+    {
+        public CommandNames()
+        {
+        }
+    }
+}

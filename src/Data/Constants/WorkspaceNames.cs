@@ -1,0 +1,11 @@
+using LANNOLOR.Amelia.Infrastructure.Interface.Constants;
+
+namespace LANNOLOR.Amelia.CSEditors.Interface.Constants
+{
+    public class WorkspaceNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.WorkspaceNames
+    {
+        public WorkspaceNames()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace LANNOLOR.Amelia.CSEditors.Interface.Constants
+{
+    public class UIExtensionSiteNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.UIExtensionSiteNames
+    {
+        public UIExtensionSiteNames()
+        { }
+    }
+}
