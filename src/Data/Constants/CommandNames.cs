@@ -1,5 +1,3 @@
-using CommandNames = LANNOLOR.Amelia.Infrastructure.Interface.Constants.CommandNames;
-
 namespace LANNOLOR.Amelia.CSEditors.Interface.Constants
 {
     public class CommandNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.CommandNames

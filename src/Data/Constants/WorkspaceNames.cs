@@ -1,5 +1,3 @@
-using LANNOLOR.Amelia.Infrastructure.Interface.Constants;
-
 namespace LANNOLOR.Amelia.CSEditors.Interface.Constants
 {
     public class WorkspaceNames : LANNOLOR.Amelia.Infrastructure.Interface.Constants.WorkspaceNames
